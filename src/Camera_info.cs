@@ -57,9 +57,7 @@ namespace Setup_Camera_ip
                 // The getter builds a new outer array each call, always ordered IP, mask, gateway,
                 // DNS; the inner arrays are the stored references, so writing into them changes
                 // this value.
-                byte[][] ips =  {IP,mask,gateway,DNS};
-
-                return ips;}
+                return new byte[][] {IP,mask,gateway,DNS};}
             // The value needs at least four entries in that same order; a shorter array throws
             // IndexOutOfRangeException, and extra entries are ignored.
             set { 
